@@ -51,8 +51,8 @@ public static class AtendeClienteService
         var plp = Um(dados.Elements("plp"), "numero", P("idPlpMaster") ?? P("idPlp"));
         var objeto = Um(plp?.Elements("objeto"), "etiqueta", Chave(P("numEtiqueta") ?? P("numeroEtiqueta")));
         bool Conhecido(string cep) => Um(dados.Elements("endereco"), "cep", cep?.Replace("-", "")) != null;
-        XElement Contrato(string diretoria) => Um(dados.Descendants("contrato").Where(k => diretoria == null || (string)k.Attribute("diretoria") == diretoria), "numero", P("numero") ?? P("idContrato"));
-        XElement CartaoDoContrato() => Um(Contrato(null)?.Elements("cartao"), "numero", P("idCartaoPostagem")) ?? throw new Falha("Cartão de postagem não pertence ao contrato");
+        XElement Contrato(bool naDiretoria) => Um(dados.Descendants("contrato").Where(k => !naDiretoria || (string)k.Attribute("diretoria") == P("diretoria")), "numero", P("numero") ?? P("idContrato"));
+        XElement CartaoDoContrato() => Um(Contrato(false)?.Elements("cartao"), "numero", P("idCartaoPostagem")) ?? throw new Falha("Cartão de postagem não pertence ao contrato");
         XElement Retorno(long pi, string registro, int codigo) => R(new XElement("codigoPI", pi), new XElement("codigoRegistro", registro),
             new XElement("codigoRetorno", codigo), new XElement("mensagemRetorno", (string)Um(dados.Elements("mensagem"), "codigo", codigo.ToString()).Attribute("mensagem")));
         bool ValidarColeta() => cartaoAdm?.Elements("servico").Any(s => (int)s.Attribute("codigo") == (int)p.Element("codigoServico")) == true
@@ -68,7 +68,7 @@ public static class AtendeClienteService
                 var contrato = CartaoDoContrato().Parent;
                 return R(F(contrato.Parent, "cnpj"), new XElement("contratos", ContratoERP(contrato)), F(contrato.Parent, "descricaoStatusCliente", "nome"));
             case "buscaContrato":
-                return R(ContratoERP(Contrato(P("diretoria")) ?? throw new Falha("Contrato não encontrado")));
+                return R(ContratoERP(Contrato(true) ?? throw new Falha("Contrato não encontrado")));
             case "buscaServicos":
                 return CartaoDoContrato().Elements("servico").Select(s => R(F(s, "codigo", "descricao", "id"))).ToList();
             case "getStatusCartaoPostagem":
@@ -76,7 +76,7 @@ public static class AtendeClienteService
             case "verificaDisponibilidadeServico":
                 return R(Um(cartaoAdm?.Elements("servico"), "codigo", P("numeroServico")) != null && Conhecido(P("cepOrigem")) && Conhecido(P("cepDestino")));
             case "validaPlp":
-                return R(Um(Um(Contrato(P("diretoria"))?.Elements("cartao"), "numero", P("cartao"))?.Elements("servico"), "id", P("servico")) != null);
+                return R(Um(Um(Contrato(true)?.Elements("cartao"), "numero", P("cartao"))?.Elements("servico"), "id", P("servico")) != null);
             case "integrarUsuarioScol":
                 return R(cartaoAdm != null);
             case "validarPostagemReversa":
