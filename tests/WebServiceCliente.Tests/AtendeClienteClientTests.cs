@@ -185,5 +185,6 @@ public class AtendeClienteClientTests(StandIn standIn) : IClassFixture<StandIn>
         var coleta = (string)resultado.Element("numero_coleta")!;
         Assert.Equal($"{{cod_erro=0, codigo_administrativo=17001234, msg_erro=null, objeto_postal={{numero_pedido={coleta}, status_pedido=Cancelado}}}}",
             D(c.cancelarPedidoScol(CodAdministrativo, coleta, "A", U, S)));
+        Assert.Equal("{cod_erro=-1, codigo_administrativo=17001234, msg_erro=Coleta não encontrada, objeto_postal=null}", D(c.cancelarPedidoScol(CodAdministrativo, "0", "A", U, S)));
     }
 }
