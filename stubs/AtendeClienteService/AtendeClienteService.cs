@@ -50,7 +50,8 @@ public static class AtendeClienteService
         var objetos = dados.Elements("plp").Elements("objeto");
         var plp = Um(dados.Elements("plp"), "numero", P("idPlpMaster") ?? P("idPlp"));
         var objeto = Um(plp?.Elements("objeto"), "etiqueta", Chave(P("numEtiqueta") ?? P("numeroEtiqueta")));
-        bool Conhecido(string cep) => Um(dados.Elements("endereco"), "cep", cep?.Replace("-", "")) != null;
+        XElement Endereco(string cep) => Um(dados.Elements("endereco"), "cep", cep?.Replace("-", ""));
+        bool Conhecido(string cep) => Endereco(cep) != null;
         XElement Contrato(bool naDiretoria) => Um(dados.Descendants("contrato").Where(k => !naDiretoria || (string)k.Attribute("diretoria") == P("diretoria")), "numero", P("numero") ?? P("idContrato"));
         XElement CartaoDoContrato() => Um(Contrato(false)?.Elements("cartao"), "numero", P("idCartaoPostagem")) ?? throw new Falha("Cartão de postagem não pertence ao contrato");
         XElement Retorno(long pi, string registro, int codigo) => R(new XElement("codigoPI", pi), new XElement("codigoRegistro", registro),
@@ -63,7 +64,7 @@ public static class AtendeClienteService
             case "consultaCEP":
                 var cep = P("cep")?.Replace("-", "");
                 if (cep?.Length != 8 || !cep.All(char.IsAsciiDigit)) throw new Falha("CEP inválido");
-                return R(F(Um(dados.Elements("endereco"), "cep", cep) ?? throw new Falha("CEP não encontrado"), "bairro", "cep", "cidade", "complemento2", "end", "uf"));
+                return R(F(Endereco(cep) ?? throw new Falha("CEP não encontrado"), "bairro", "cep", "cidade", "complemento2", "end", "uf"));
             case "buscaCliente":
                 var contrato = CartaoDoContrato().Parent;
                 return R(F(contrato.Parent, "cnpj"), new XElement("contratos", ContratoERP(contrato)), F(contrato.Parent, "descricaoStatusCliente", "nome"));
