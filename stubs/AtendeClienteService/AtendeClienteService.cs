@@ -42,98 +42,98 @@ public static class AtendeClienteService
     static object Responder(XElement dados, XElement p)
     {
         var op = p.Name.Namespace == Tns ? p.Name.LocalName : throw new Falha("Operação desconhecida");
-        string P(string nome) => (string)p.Element(nome);
-        if (!SemCredenciais.Contains(op) && ((P("usuario") ?? P("usuarioSro")) != (string)dados.Attribute("usuario") || (P("senha") ?? P("senhaSro")) != (string)dados.Attribute("senha")))
+        string Parametro(string nome) => (string)p.Element(nome);
+        if (!SemCredenciais.Contains(op) && ((Parametro("usuario") ?? Parametro("usuarioSro")) != (string)dados.Attribute("usuario") || (Parametro("senha") ?? Parametro("senhaSro")) != (string)dados.Attribute("senha")))
             throw new Falha("Usuário ou senha inválidos", "AutenticacaoException");
         var cartoes = dados.Descendants("cartao");
-        var cartaoAdm = Um(cartoes, "codigoAdministrativo", P("codAdministrativo"));
+        var cartaoAdm = Um(cartoes, "codigoAdministrativo", Parametro("codAdministrativo"));
         var objetos = dados.Elements("plp").Elements("objeto");
-        var plp = Um(dados.Elements("plp"), "numero", P("idPlpMaster") ?? P("idPlp"));
-        var objeto = Um(plp?.Elements("objeto"), "etiqueta", Chave(P("numEtiqueta") ?? P("numeroEtiqueta")));
+        var plp = Um(dados.Elements("plp"), "numero", Parametro("idPlpMaster") ?? Parametro("idPlp"));
+        var objeto = Um(plp?.Elements("objeto"), "etiqueta", Chave(Parametro("numEtiqueta") ?? Parametro("numeroEtiqueta")));
         XElement Endereco(string cep) => Um(dados.Elements("endereco"), "cep", cep?.Replace("-", ""));
         bool Conhecido(string cep) => Endereco(cep) != null;
-        XElement Contrato(bool naDiretoria) => Um(dados.Descendants("contrato").Where(k => !naDiretoria || (string)k.Attribute("diretoria") == P("diretoria")), "numero", P("numero") ?? P("idContrato"));
-        XElement CartaoDoContrato() => Um(Contrato(false)?.Elements("cartao"), "numero", P("idCartaoPostagem")) ?? throw new Falha("Cartão de postagem não pertence ao contrato");
-        XElement Retorno(long pi, string registro, int codigo) => R(new XElement("codigoPI", pi), new XElement("codigoRegistro", registro),
+        XElement Contrato(bool naDiretoria) => Um(dados.Descendants("contrato").Where(k => !naDiretoria || (string)k.Attribute("diretoria") == Parametro("diretoria")), "numero", Parametro("numero") ?? Parametro("idContrato"));
+        XElement CartaoDoContrato() => Um(Contrato(false)?.Elements("cartao"), "numero", Parametro("idCartaoPostagem")) ?? throw new Falha("Cartão de postagem não pertence ao contrato");
+        XElement RetornoPI(long pi, string registro, int codigo) => Retorno(new XElement("codigoPI", pi), new XElement("codigoRegistro", registro),
             new XElement("codigoRetorno", codigo), new XElement("mensagemRetorno", (string)Um(dados.Elements("mensagem"), "codigo", codigo.ToString()).Attribute("mensagem")));
         bool ValidarColeta() => cartaoAdm?.Elements("servico").Any(s => (int)s.Attribute("codigo") == (int)p.Element("codigoServico")) == true
-            && Conhecido(P("cepDestinatario")) && Conhecido((string)p.Element("coleta")?.Element("remetente")?.Element("cep"));
+            && Conhecido(Parametro("cepDestinatario")) && Conhecido((string)p.Element("coleta")?.Element("remetente")?.Element("cep"));
 
         switch (op)
         {
             case "consultaCEP":
-                var cep = P("cep")?.Replace("-", "");
+                var cep = Parametro("cep")?.Replace("-", "");
                 if (cep?.Length != 8 || !cep.All(char.IsAsciiDigit)) throw new Falha("CEP inválido");
-                return R(F(Endereco(cep) ?? throw new Falha("CEP não encontrado"), "bairro", "cep", "cidade", "complemento2", "end", "uf"));
+                return Retorno(Campos(Endereco(cep) ?? throw new Falha("CEP não encontrado"), "bairro", "cep", "cidade", "complemento2", "end", "uf"));
             case "buscaCliente":
                 var contrato = CartaoDoContrato().Parent;
-                return R(F(contrato.Parent, "cnpj"), new XElement("contratos", ContratoERP(contrato)), F(contrato.Parent, "descricaoStatusCliente", "nome"));
+                return Retorno(Campos(contrato.Parent, "cnpj"), new XElement("contratos", ContratoERP(contrato)), Campos(contrato.Parent, "descricaoStatusCliente", "nome"));
             case "buscaContrato":
-                return R(ContratoERP(Contrato(true) ?? throw new Falha("Contrato não encontrado")));
+                return Retorno(ContratoERP(Contrato(true) ?? throw new Falha("Contrato não encontrado")));
             case "buscaServicos":
-                return CartaoDoContrato().Elements("servico").Select(s => R(F(s, "codigo", "descricao", "id"))).ToList();
+                return CartaoDoContrato().Elements("servico").Select(s => Retorno(Campos(s, "codigo", "descricao", "id"))).ToList();
             case "getStatusCartaoPostagem":
-                return R((string)Um(cartoes, "numero", P("numeroCartaoPostagem"))?.Attribute("statusCartaoPostagem") ?? "Desconhecido");
+                return Retorno((string)Um(cartoes, "numero", Parametro("numeroCartaoPostagem"))?.Attribute("statusCartaoPostagem") ?? "Desconhecido");
             case "verificaDisponibilidadeServico":
-                return R(Um(cartaoAdm?.Elements("servico"), "codigo", P("numeroServico")) != null && Conhecido(P("cepOrigem")) && Conhecido(P("cepDestino")));
+                return Retorno(Um(cartaoAdm?.Elements("servico"), "codigo", Parametro("numeroServico")) != null && Conhecido(Parametro("cepOrigem")) && Conhecido(Parametro("cepDestino")));
             case "validaPlp":
-                return R(Um(Um(Contrato(true)?.Elements("cartao"), "numero", P("cartao"))?.Elements("servico"), "id", P("servico")) != null);
+                return Retorno(Um(Um(Contrato(true)?.Elements("cartao"), "numero", Parametro("cartao"))?.Elements("servico"), "id", Parametro("servico")) != null);
             case "integrarUsuarioScol":
-                return R(cartaoAdm != null);
+                return Retorno(cartaoAdm != null);
             case "validarPostagemReversa":
             case "validarPostagemSimultanea":
-                return R(ValidarColeta());
+                return Retorno(ValidarColeta());
             case "obterClienteAtualizacao":
-                return R((string)(Um(dados.Elements("cliente"), "cnpj", P("cnpjCliente")) ?? throw new Falha("Cliente não encontrado")).Attribute("atualizacao"));
+                return Retorno((string)(Um(dados.Elements("cliente"), "cnpj", Parametro("cnpjCliente")) ?? throw new Falha("Cliente não encontrado")).Attribute("atualizacao"));
             case "buscaPagamentoEntrega":
-                return R((string)dados.Element("cliente").Attribute("pagamentoEntrega"));
+                return Retorno((string)dados.Element("cliente").Attribute("pagamentoEntrega"));
             case "obterMotivosPI":
-                return dados.Elements("motivo").Select(m => R(F(m, "codigo", "descricao"))).ToList();
+                return dados.Elements("motivo").Select(m => Retorno(Campos(m, "codigo", "descricao"))).ToList();
             case "obterAssuntosPI":
-                return dados.Elements("assunto").Select(a => R(F(a, "codigo", "descricao", "tipo"))).ToList();
+                return dados.Elements("assunto").Select(a => Retorno(Campos(a, "codigo", "descricao", "tipo"))).ToList();
             case "obterMensagemRetornoPI":
-                return dados.Elements("mensagem").Select(m => R(F(m, "codigo", "mensagem"))).ToList();
+                return dados.Elements("mensagem").Select(m => Retorno(Campos(m, "codigo", "mensagem"))).ToList();
             case "obterEmbalagemLRS":
-                return dados.Elements("embalagem").Select(e => R(F(e, "codigo", "nome", "tipo"))).ToList();
+                return dados.Elements("embalagem").Select(e => Retorno(Campos(e, "codigo", "nome", "tipo"))).ToList();
             case "solicitaEtiquetas":
-                var servico = Um(Um(dados.Elements("cliente"), "cnpj", P("identificador"))?.Descendants("servico"), "id", P("idServico"));
+                var servico = Um(Um(dados.Elements("cliente"), "cnpj", Parametro("identificador"))?.Descendants("servico"), "id", Parametro("idServico"));
                 var quantidade = (int)p.Element("qtdEtiquetas");
                 if (servico == null || quantidade < 1) throw new Falha("Não foi possível reservar etiquetas para o cliente e serviço informados");
                 var primeira = (long)servico.Attribute("proxima");
                 servico.SetAttributeValue("proxima", primeira + quantidade);
                 string Etiqueta(long numero) => $"{servico.Attribute("prefixo").Value}{numero:D8} BR";
-                return R(Etiqueta(primeira) + "," + Etiqueta(primeira + quantidade - 1));
+                return Retorno(Etiqueta(primeira) + "," + Etiqueta(primeira + quantidade - 1));
             case "geraDigitoVerificadorEtiquetas":
-                return p.Elements("etiquetas").Select(e => R(Digito(e.Value))).ToList();
+                return p.Elements("etiquetas").Select(e => Retorno(Digito(e.Value))).ToList();
             case "fechaPlp":
             case "fechaPlpVariosServicos":
-                var etiquetas = (op == "fechaPlp" ? P("faixaEtiquetas")?.Split(',') ?? [] : p.Elements("listaEtiquetas").Select(e => e.Value)).Select(e => e.Trim()).Where(e => e != "").ToList();
-                Xml(P("xml"));
-                if (Um(cartoes, "numero", P("cartaoPostagem")) == null || etiquetas.Count == 0) throw new Falha("Cartão de postagem desconhecido ou nenhuma etiqueta informada");
+                var etiquetas = (op == "fechaPlp" ? Parametro("faixaEtiquetas")?.Split(',') ?? [] : p.Elements("listaEtiquetas").Select(e => e.Value)).Select(e => e.Trim()).Where(e => e != "").ToList();
+                Xml(Parametro("xml"));
+                if (Um(cartoes, "numero", Parametro("cartaoPostagem")) == null || etiquetas.Count == 0) throw new Falha("Cartão de postagem desconhecido ou nenhuma etiqueta informada");
                 var numeroPlp = dados.Elements("plp").Count() + 1;
-                dados.Add(new XElement("plp", new XAttribute("numero", numeroPlp), new XAttribute("xml", P("xml")),
+                dados.Add(new XElement("plp", new XAttribute("numero", numeroPlp), new XAttribute("xml", Parametro("xml")),
                     etiquetas.Select(e => new XElement("objeto", new XAttribute("etiqueta", Chave(e)), new XAttribute("evento", $"Objeto na PLP {numeroPlp}")))));
-                return R(numeroPlp);
+                return Retorno(numeroPlp);
             case "solicitaXmlPlp":
-                return R((string)(plp ?? throw new Falha("PLP não encontrada")).Attribute("xml"));
+                return Retorno((string)(plp ?? throw new Falha("PLP não encontrada")).Attribute("xml"));
             case "solicitaPLP":
-                return R((string)(objeto ?? throw new Falha("Etiqueta não encontrada na PLP")).Parent.Attribute("xml"));
+                return Retorno((string)(objeto ?? throw new Falha("Etiqueta não encontrada na PLP")).Parent.Attribute("xml"));
             case "atualizaPLP":
-                objeto?.Parent.SetAttributeValue("xml", P("xml"));
-                return R(objeto != null);
+                objeto?.Parent.SetAttributeValue("xml", Parametro("xml"));
+                return Retorno(objeto != null);
             case "validaEtiquetaPLP":
-                return R(objeto != null);
+                return Retorno(objeto != null);
             case "cancelarObjeto":
                 objeto?.Remove();
-                return R(objeto != null);
+                return Retorno(objeto != null);
             case "bloquearObjeto":
-                (objeto ?? throw new Falha("Etiqueta não encontrada na PLP")).SetAttributeValue("evento", $"Objeto bloqueado ({P("tipoBloqueio")}): {P("acao")}");
-                return R($"Objeto {P("numeroEtiqueta")} bloqueado: {P("acao")}");
+                (objeto ?? throw new Falha("Etiqueta não encontrada na PLP")).SetAttributeValue("evento", $"Objeto bloqueado ({Parametro("tipoBloqueio")}): {Parametro("acao")}");
+                return Retorno($"Objeto {Parametro("numeroEtiqueta")} bloqueado: {Parametro("acao")}");
             case "getStatusPLP":
-                return R(p.Elements("arg0").All(o => Um(objetos, "etiqueta", Chave((string)o.Element("codigoEtiqueta"))) != null) ? "Fechada" : "Aberta");
+                return Retorno(p.Elements("arg0").All(o => Um(objetos, "etiqueta", Chave((string)o.Element("codigoEtiqueta"))) != null) ? "Fechada" : "Aberta");
             case "consultaSRO":
-                return R(new XElement("sroxml", p.Elements("listaObjetos").Select(o => new XElement("objeto", new XElement("numero", o.Value),
-                    Um(objetos, "etiqueta", Chave(o.Value)) is { } x ? new XElement("evento", new XElement("descricao", (string)x.Attribute("evento"))) : new XElement("erro", "Objeto não encontrado")))).ToString(SaveOptions.DisableFormatting));
+                return Retorno(new XElement("sroxml", p.Elements("listaObjetos").Select(o => new XElement("objeto", new XElement("numero", o.Value),
+                    Um(objetos, "etiqueta", Chave(o.Value)) is { } registrado ? new XElement("evento", new XElement("descricao", (string)registrado.Attribute("evento"))) : new XElement("erro", "Objeto não encontrado")))).ToString(SaveOptions.DisableFormatting));
             case "registrarPedidosInformacao":
                 return p.Elements("pedidosInformacao").Select(i =>
                 {
@@ -141,44 +141,44 @@ public static class AtendeClienteService
                     var codigo = Um(objetos, "etiqueta", Chave(registro)) == null ? 1 : Um(dados.Elements("motivo"), "codigo", (string)i.Element("motivo")) == null ? 2 : 0;
                     var pi = codigo == 0 ? dados.Elements("pi").Count() + 1 : 0;
                     if (codigo == 0) dados.Add(new XElement("pi", new XAttribute("numero", pi), new XAttribute("codigoRegistro", registro)));
-                    return Retorno(pi, registro, codigo);
+                    return RetornoPI(pi, registro, codigo);
                 }).ToList();
             case "consultarPedidosInformacao":
                 return p.Elements("pedidosInformacao").Select(i => (long)i.Element("numero")).Select(n =>
-                    Um(dados.Elements("pi"), "numero", n.ToString()) is { } pi ? Retorno(n, (string)pi.Attribute("codigoRegistro"), 0) : Retorno(n, null, 3)).ToList();
+                    Um(dados.Elements("pi"), "numero", n.ToString()) is { } pi ? RetornoPI(n, (string)pi.Attribute("codigoRegistro"), 0) : RetornoPI(n, null, 3)).ToList();
             case "solicitarPostagemScol":
-                var pedidoScol = Xml(P("xml"));
+                var pedidoScol = Xml(Parametro("xml"));
                 if (cartaoAdm == null) throw new Falha("Código administrativo desconhecido");
-                return R(new XElement("solicitarPostagemScol", new XElement("cod_erro", 0), pedidoScol.Descendants("coletas_solicitadas").Select(c =>
+                return Retorno(new XElement("solicitarPostagemScol", new XElement("cod_erro", 0), pedidoScol.Descendants("coletas_solicitadas").Select(c =>
                 {
                     var numero = dados.Elements("coleta").Count() + 1;
                     dados.Add(new XElement("coleta", new XAttribute("numero", numero)));
                     return new XElement("resultado_solicitacao", new XElement("id_cliente", (string)c.Element("id_cliente")), new XElement("numero_coleta", numero));
                 })).ToString(SaveOptions.DisableFormatting));
             case "cancelarPedidoScol":
-                return Um(dados.Elements("coleta"), "numero", P("idPostagem")) is { } coleta
-                    ? R(new XElement("cod_erro", 0), new XElement("codigo_administrativo", P("codAdministrativo")),
+                return Um(dados.Elements("coleta"), "numero", Parametro("idPostagem")) is { } coleta
+                    ? Retorno(new XElement("cod_erro", 0), new XElement("codigo_administrativo", Parametro("codAdministrativo")),
                         new XElement("objeto_postal", new XElement("numero_pedido", (string)coleta.Attribute("numero")), new XElement("status_pedido", "Cancelado")))
-                    : R(new XElement("cod_erro", -1), new XElement("codigo_administrativo", P("codAdministrativo")), new XElement("msg_erro", "Coleta não encontrada"));
+                    : Retorno(new XElement("cod_erro", -1), new XElement("codigo_administrativo", Parametro("codAdministrativo")), new XElement("msg_erro", "Coleta não encontrada"));
             default:
                 throw new Falha("Operação desconhecida");
         }
     }
 
-    static XElement R(params object[] conteudo) => new("return", conteudo);
+    static XElement Retorno(params object[] conteudo) => new("return", conteudo);
 
-    static IEnumerable<XElement> F(XElement origem, params string[] nomes) => nomes.Select(n => new XElement(n, (string)origem.Attribute(n)));
+    static IEnumerable<XElement> Campos(XElement origem, params string[] nomes) => nomes.Select(n => new XElement(n, (string)origem.Attribute(n)));
 
     static XElement Um(IEnumerable<XElement> de, string atributo, string valor) => de?.FirstOrDefault(e => (string)e.Attribute(atributo) == valor);
 
     // A label with or without its check digit ("SZ46020941 BR", "SZ460209415BR") is kept by its letters and 8 digits.
     static string Chave(string etiqueta) => etiqueta?.Length >= 10 ? etiqueta[..10] : etiqueta;
 
-    static object[] ContratoERP(XElement k) =>
+    static object[] ContratoERP(XElement contrato) =>
     [
-        k.Elements("cartao").Select(c => new XElement("cartoesPostagem", F(c, "codigoAdministrativo", "numero"),
-            c.Elements("servico").Select(s => new XElement("servicos", F(s, "codigo", "descricao", "id"))), F(c, "statusCartaoPostagem"))),
-        new XElement("codigoDiretoria", (string)k.Attribute("diretoria")), new XElement("contratoPK", F(k, "diretoria", "numero")), F(k, "descricaoStatus"),
+        contrato.Elements("cartao").Select(c => new XElement("cartoesPostagem", Campos(c, "codigoAdministrativo", "numero"),
+            c.Elements("servico").Select(s => new XElement("servicos", Campos(s, "codigo", "descricao", "id"))), Campos(c, "statusCartaoPostagem"))),
+        new XElement("codigoDiretoria", (string)contrato.Attribute("diretoria")), new XElement("contratoPK", Campos(contrato, "diretoria", "numero")), Campos(contrato, "descricaoStatus"),
     ];
 
     // Weights 8, 6, 4, 2, 3, 5, 9, 7 over the 8 digits; r = sum mod 11; 0 gives 5, 1 gives 0, else 11 - r.
