@@ -17,132 +17,132 @@ public sealed class StandIn : IDisposable
 
 public class AtendeClienteClientTests(StandIn standIn) : IClassFixture<StandIn>
 {
-    const string U = "cliente", S = "segredo", Cnpj = "11222333000181", Contrato = "9912345678", Cartao = "0071234567";
+    const string Usuario = "cliente", Senha = "segredo", Cnpj = "11222333000181", Contrato = "9912345678", Cartao = "0071234567";
     const int CodAdministrativo = 17001234;
     const string Servicos = "[{codigo=03220, descricao=SEDEX CONTRATO AG, id=162022};{codigo=03298, descricao=PAC CONTRATO AG, id=162026}]";
     const string ContratoERP = "{cartoesPostagem=[{codigoAdministrativo=17001234, numero=0071234567, servicos=" + Servicos
         + ", statusCartaoPostagem=Normal}], codigoDiretoria=10, contratoPK={diretoria=10, numero=9912345678}, descricaoStatus=Ativo}";
     const string Xml = "<correioslog><objeto_postal/></correioslog>";
 
-    readonly AtendeClienteClient c = standIn.Cliente();
+    readonly AtendeClienteClient client = standIn.Cliente();
 
     // Every public field of an answer, nested, so that a field the client no longer reads shows as null.
-    static string D(object o) => o switch
+    static string Descrever(object o) => o switch
     {
         null => "null",
         string or ValueType => o.ToString()!,
-        System.Array a => "[" + string.Join(";", a.Cast<object>().Select(D)) + "]",
-        _ => "{" + string.Join(", ", o.GetType().GetFields().Select(f => f.Name + "=" + D(f.GetValue(o)!))) + "}",
+        System.Array a => "[" + string.Join(";", a.Cast<object>().Select(Descrever)) + "]",
+        _ => "{" + string.Join(", ", o.GetType().GetFields().Select(f => f.Name + "=" + Descrever(f.GetValue(o)!))) + "}",
     };
 
-    long Plp(params string[] etiquetas) => c.fechaPlpVariosServicos(Xml, 1, Cartao, etiquetas, U, S);
+    long Plp(params string[] etiquetas) => client.fechaPlpVariosServicos(Xml, 1, Cartao, etiquetas, Usuario, Senha);
 
     [Fact]
     public void consultaCEP() => Assert.Equal("{bairro=Bela Vista, cep=01310100, cidade=São Paulo, complemento2=de 612 a 1510 - lado par, end=Avenida Paulista, uf=SP}",
-        D(c.consultaCEP("01310-100")));
+        Descrever(client.consultaCEP("01310-100")));
 
     [Fact]
     public void consultaCEP_invalido_chega_como_FaultException_com_a_mensagem_do_servico() =>
-        Assert.Equal("CEP inválido", Assert.Throws<FaultException>(() => c.consultaCEP("123")).Message);
+        Assert.Equal("CEP inválido", Assert.Throws<FaultException>(() => client.consultaCEP("123")).Message);
 
     [Fact]
     public void credenciais_erradas_sao_recusadas() =>
-        Assert.Equal("Usuário ou senha inválidos", Assert.Throws<FaultException>(() => c.buscaPagamentoEntrega(U, "errada")).Message);
+        Assert.Equal("Usuário ou senha inválidos", Assert.Throws<FaultException>(() => client.buscaPagamentoEntrega(Usuario, "errada")).Message);
 
     [Fact]
-    public async Task consultaCEPAsync() => Assert.Equal("Rio de Janeiro", (await c.consultaCEPAsync("20040020")).@return.cidade);
+    public async Task consultaCEPAsync() => Assert.Equal("Rio de Janeiro", (await client.consultaCEPAsync("20040020")).@return.cidade);
 
     [Fact]
     public void buscaCliente() => Assert.Equal("{cnpj=11222333000181, contratos=[" + ContratoERP + "], descricaoStatusCliente=Ativo, nome=LOJA EXEMPLO LTDA}",
-        D(c.buscaCliente(Contrato, Cartao, U, S)));
+        Descrever(client.buscaCliente(Contrato, Cartao, Usuario, Senha)));
 
     [Fact]
-    public void buscaContrato() => Assert.Equal(ContratoERP, D(c.buscaContrato(Contrato, 10, U, S)));
+    public void buscaContrato() => Assert.Equal(ContratoERP, Descrever(client.buscaContrato(Contrato, 10, Usuario, Senha)));
 
     [Fact]
-    public void buscaServicos() => Assert.Equal(Servicos, D(c.buscaServicos(Contrato, Cartao, U, S)));
+    public void buscaServicos() => Assert.Equal(Servicos, Descrever(client.buscaServicos(Contrato, Cartao, Usuario, Senha)));
 
     [Fact]
-    public void getStatusCartaoPostagem() => Assert.Equal(statusCartao.Normal, c.getStatusCartaoPostagem(Cartao, U, S));
+    public void getStatusCartaoPostagem() => Assert.Equal(statusCartao.Normal, client.getStatusCartaoPostagem(Cartao, Usuario, Senha));
 
     [Fact]
-    public void verificaDisponibilidadeServico() => Assert.True(c.verificaDisponibilidadeServico(CodAdministrativo, "03220", "70002900", "01310100", U, S));
+    public void verificaDisponibilidadeServico() => Assert.True(client.verificaDisponibilidadeServico(CodAdministrativo, "03220", "70002900", "01310100", Usuario, Senha));
 
     [Fact]
-    public void validaPlp() => Assert.True(c.validaPlp(1, Contrato, 10, Cartao, "00001", 162022, ["019"], U, S));
+    public void validaPlp() => Assert.True(client.validaPlp(1, Contrato, 10, Cartao, "00001", 162022, ["019"], Usuario, Senha));
 
     [Fact]
-    public void integrarUsuarioScol() => Assert.True(c.integrarUsuarioScol(CodAdministrativo, U, S));
+    public void integrarUsuarioScol() => Assert.True(client.integrarUsuarioScol(CodAdministrativo, Usuario, Senha));
 
     [Fact]
     public void validarPostagemReversa() =>
-        Assert.True(c.validarPostagemReversa(CodAdministrativo, 3220, "70002900", new() { remetente = new() { cep = "20040020", nome = "Ana" }, tipo = "CA" }, U, S));
+        Assert.True(client.validarPostagemReversa(CodAdministrativo, 3220, "70002900", new() { remetente = new() { cep = "20040020", nome = "Ana" }, tipo = "CA" }, Usuario, Senha));
 
     [Fact]
     public void validarPostagemSimultanea() =>
-        Assert.True(c.validarPostagemSimultanea(CodAdministrativo, 3298, "01310100", new() { remetente = new() { cep = "70002-900", nome = "Rui" }, tipo = "C" }, U, S));
+        Assert.True(client.validarPostagemSimultanea(CodAdministrativo, 3298, "01310100", new() { remetente = new() { cep = "70002-900", nome = "Rui" }, tipo = "C" }, Usuario, Senha));
 
     [Fact]
-    public void obterClienteAtualizacao() => Assert.Equal(new System.DateTime(2026, 11, 30, 10, 15, 0), c.obterClienteAtualizacao(Cnpj, U, S));
+    public void obterClienteAtualizacao() => Assert.Equal(new System.DateTime(2026, 11, 30, 10, 15, 0), client.obterClienteAtualizacao(Cnpj, Usuario, Senha));
 
     [Fact]
-    public void buscaPagamentoEntrega() => Assert.Equal("S", c.buscaPagamentoEntrega(U, S));
+    public void buscaPagamentoEntrega() => Assert.Equal("S", client.buscaPagamentoEntrega(Usuario, Senha));
 
     [Fact]
     public void obterMotivosPI() =>
-        Assert.Equal("[{codigo=1, descricao=Objeto em atraso};{codigo=2, descricao=Objeto entregue com avaria};{codigo=3, descricao=Objeto não entregue}]", D(c.obterMotivosPI()));
+        Assert.Equal("[{codigo=1, descricao=Objeto em atraso};{codigo=2, descricao=Objeto entregue com avaria};{codigo=3, descricao=Objeto não entregue}]", Descrever(client.obterMotivosPI()));
 
     [Fact]
     public void obterAssuntosPI() =>
-        Assert.Equal("[{codigo=101, descricao=Atraso na entrega, tipo=P};{codigo=102, descricao=Conteúdo avariado, tipo=P}]", D(c.obterAssuntosPI()));
+        Assert.Equal("[{codigo=101, descricao=Atraso na entrega, tipo=P};{codigo=102, descricao=Conteúdo avariado, tipo=P}]", Descrever(client.obterAssuntosPI()));
 
     [Fact]
-    public void obterMensagemRetornoPI() => Assert.Equal("{codigo=3, mensagem=Pedido de informação não encontrado}", D(c.obterMensagemRetornoPI()[3]));
+    public void obterMensagemRetornoPI() => Assert.Equal("{codigo=3, mensagem=Pedido de informação não encontrado}", Descrever(client.obterMensagemRetornoPI()[3]));
 
     [Fact]
     public void obterEmbalagemLRS() =>
-        Assert.Equal("[{codigo=116600063, nome=CAIXA DE ENCOMENDA 01, tipo=CAIXA};{codigo=116600055, nome=ENVELOPE PLASTICO, tipo=ENVELOPE}]", D(c.obterEmbalagemLRS()));
+        Assert.Equal("[{codigo=116600063, nome=CAIXA DE ENCOMENDA 01, tipo=CAIXA};{codigo=116600055, nome=ENVELOPE PLASTICO, tipo=ENVELOPE}]", Descrever(client.obterEmbalagemLRS()));
 
     [Fact]
     public void solicitaEtiquetas_reserva_numeros_consecutivos()
     {
-        Assert.Equal("SZ46020941 BR,SZ46020950 BR", c.solicitaEtiquetas("C", Cnpj, 162022, 10, U, S));
-        Assert.Equal("SZ46020951 BR,SZ46020951 BR", c.solicitaEtiquetas("C", Cnpj, 162022, 1, U, S));
+        Assert.Equal("SZ46020941 BR,SZ46020950 BR", client.solicitaEtiquetas("C", Cnpj, 162022, 10, Usuario, Senha));
+        Assert.Equal("SZ46020951 BR,SZ46020951 BR", client.solicitaEtiquetas("C", Cnpj, 162022, 1, Usuario, Senha));
     }
 
     [Fact]
     public void geraDigitoVerificadorEtiquetas() =>
-        Assert.Equal([5, 9, 2, 5], c.geraDigitoVerificadorEtiquetas(["SZ46020941 BR", "SZ46020942 BR", "SZ46020943 BR", "SS12345678 BR"], U, S));
+        Assert.Equal([5, 9, 2, 5], client.geraDigitoVerificadorEtiquetas(["SZ46020941 BR", "SZ46020942 BR", "SZ46020943 BR", "SS12345678 BR"], Usuario, Senha));
 
     [Fact]
-    public void fechaPlpVariosServicos_e_solicitaXmlPlp() => Assert.Equal(Xml, c.solicitaXmlPlp(Plp("PM100000015BR"), U, S));
+    public void fechaPlpVariosServicos_e_solicitaXmlPlp() => Assert.Equal(Xml, client.solicitaXmlPlp(Plp("PM100000015BR"), Usuario, Senha));
 
     [Fact]
     public void fechaPlp_guarda_cada_etiqueta_da_faixa()
     {
-        var plp = c.fechaPlp(Xml, 2, Cartao, "PM100000024BR,PM100000038BR", U, S);
-        Assert.True(c.validaEtiquetaPLP("PM100000024BR", plp, U, S));
-        Assert.True(c.validaEtiquetaPLP("PM100000038BR", plp, U, S));
+        var plp = client.fechaPlp(Xml, 2, Cartao, "PM100000024BR,PM100000038BR", Usuario, Senha);
+        Assert.True(client.validaEtiquetaPLP("PM100000024BR", plp, Usuario, Senha));
+        Assert.True(client.validaEtiquetaPLP("PM100000038BR", plp, Usuario, Senha));
     }
 
     [Fact]
-    public void solicitaPLP() => Assert.Equal(Xml, c.solicitaPLP(Plp("PM100000041BR"), "PM100000041BR", U, S));
+    public void solicitaPLP() => Assert.Equal(Xml, client.solicitaPLP(Plp("PM100000041BR"), "PM100000041BR", Usuario, Senha));
 
     [Fact]
     public void atualizaPLP()
     {
         var plp = Plp("PM100000055BR");
-        Assert.True(c.atualizaPLP(plp, "PM100000055BR", U, S, "<correioslog/>"));
-        Assert.Equal("<correioslog/>", c.solicitaXmlPlp(plp, U, S));
+        Assert.True(client.atualizaPLP(plp, "PM100000055BR", Usuario, Senha, "<correioslog/>"));
+        Assert.Equal("<correioslog/>", client.solicitaXmlPlp(plp, Usuario, Senha));
     }
 
     [Fact]
     public void validaEtiquetaPLP_e_cancelarObjeto()
     {
         var plp = Plp("PM100000069BR");
-        Assert.True(c.validaEtiquetaPLP("PM100000069BR", plp, U, S));
-        Assert.True(c.cancelarObjeto(plp, "PM100000069BR", U, S));
-        Assert.False(c.validaEtiquetaPLP("PM100000069BR", plp, U, S));
+        Assert.True(client.validaEtiquetaPLP("PM100000069BR", plp, Usuario, Senha));
+        Assert.True(client.cancelarObjeto(plp, "PM100000069BR", Usuario, Senha));
+        Assert.False(client.validaEtiquetaPLP("PM100000069BR", plp, Usuario, Senha));
     }
 
     [Fact]
@@ -150,8 +150,8 @@ public class AtendeClienteClientTests(StandIn standIn) : IClassFixture<StandIn>
     {
         var plp = Plp("PM100000072BR");
         Assert.Equal("Objeto PM100000072BR bloqueado: DEVOLVIDO_AO_REMETENTE",
-            c.bloquearObjeto("PM100000072BR", plp, tipoBloqueio.FRAUDE_BLOQUEIO, acao.DEVOLVIDO_AO_REMETENTE, U, S));
-        var sro = XElement.Parse(c.consultaSRO(["PM100000072BR", "PM999999990BR"], "L", "T", U, S)).Elements("objeto").ToList();
+            client.bloquearObjeto("PM100000072BR", plp, tipoBloqueio.FRAUDE_BLOQUEIO, acao.DEVOLVIDO_AO_REMETENTE, Usuario, Senha));
+        var sro = XElement.Parse(client.consultaSRO(["PM100000072BR", "PM999999990BR"], "L", "T", Usuario, Senha)).Elements("objeto").ToList();
         Assert.Equal("Objeto bloqueado (FRAUDE_BLOQUEIO): DEVOLVIDO_AO_REMETENTE", (string)sro[0].Element("evento")!.Element("descricao")!);
         Assert.Equal("PM999999990BR", (string)sro[1].Element("numero")!);
         Assert.NotNull(sro[1].Element("erro"));
@@ -160,31 +160,31 @@ public class AtendeClienteClientTests(StandIn standIn) : IClassFixture<StandIn>
     [Fact]
     public void getStatusPLP()
     {
-        Assert.Equal(statusPlp.Aberta, c.getStatusPLP([new() { codigoEtiqueta = "PM100000086BR" }], "1"));
+        Assert.Equal(statusPlp.Aberta, client.getStatusPLP([new() { codigoEtiqueta = "PM100000086BR" }], "1"));
         var plp = Plp("PM100000086BR");
-        Assert.Equal(statusPlp.Fechada, c.getStatusPLP([new() { codigoEtiqueta = "PM100000086BR", plpNu = plp }], "1"));
+        Assert.Equal(statusPlp.Fechada, client.getStatusPLP([new() { codigoEtiqueta = "PM100000086BR", plpNu = plp }], "1"));
     }
 
     [Fact]
     public void registrarPedidosInformacao_e_consultarPedidosInformacao()
     {
         Plp("PM100000095BR");
-        var registro = c.registrarPedidosInformacao([new() { codigoRegistro = "PM100000095BR", motivo = 1, observacao = "Atrasado" }], U, S).Single();
+        var registro = client.registrarPedidosInformacao([new() { codigoRegistro = "PM100000095BR", motivo = 1, observacao = "Atrasado" }], Usuario, Senha).Single();
         Assert.True(registro.codigoPI > 0);
         Assert.Equal(("PM100000095BR", "0", "Pedido de informação aceito"), (registro.codigoRegistro, registro.codigoRetorno, registro.mensagemRetorno));
         Assert.Equal($"[{{codigoPI={registro.codigoPI}, codigoRegistro=PM100000095BR, codigoRetorno=0, mensagemRetorno=Pedido de informação aceito}}]",
-            D(c.consultarPedidosInformacao([new() { numero = registro.codigoPI }], U, S)));
+            Descrever(client.consultarPedidosInformacao([new() { numero = registro.codigoPI }], Usuario, Senha)));
     }
 
     [Fact]
     public void solicitarPostagemScol_e_cancelarPedidoScol()
     {
-        var resultado = XElement.Parse(c.solicitarPostagemScol(CodAdministrativo,
-            "<solicitarPostagemReversa><coletas_solicitadas><id_cliente>P1</id_cliente></coletas_solicitadas></solicitarPostagemReversa>", U, S)).Element("resultado_solicitacao")!;
+        var resultado = XElement.Parse(client.solicitarPostagemScol(CodAdministrativo,
+            "<solicitarPostagemReversa><coletas_solicitadas><id_cliente>P1</id_cliente></coletas_solicitadas></solicitarPostagemReversa>", Usuario, Senha)).Element("resultado_solicitacao")!;
         Assert.Equal("P1", (string)resultado.Element("id_cliente")!);
         var coleta = (string)resultado.Element("numero_coleta")!;
         Assert.Equal($"{{cod_erro=0, codigo_administrativo=17001234, msg_erro=null, objeto_postal={{numero_pedido={coleta}, status_pedido=Cancelado}}}}",
-            D(c.cancelarPedidoScol(CodAdministrativo, coleta, "A", U, S)));
-        Assert.Equal("{cod_erro=-1, codigo_administrativo=17001234, msg_erro=Coleta não encontrada, objeto_postal=null}", D(c.cancelarPedidoScol(CodAdministrativo, "0", "A", U, S)));
+            Descrever(client.cancelarPedidoScol(CodAdministrativo, coleta, "A", Usuario, Senha)));
+        Assert.Equal("{cod_erro=-1, codigo_administrativo=17001234, msg_erro=Coleta não encontrada, objeto_postal=null}", Descrever(client.cancelarPedidoScol(CodAdministrativo, "0", "A", Usuario, Senha)));
     }
 }
